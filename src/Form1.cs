@@ -662,7 +662,7 @@ namespace webbrowsertest
                 Rectangle r = e.Bounds;
                 r = new Rectangle(r.X, e.Bounds.Y + 4, e.Bounds.Width, e.Bounds.Height - 4);
                 e.Graphics.DrawString(tabtitle, f, brush, r, sf);
-                using (Bitmap ofh = new Bitmap(myIcon + @"\maxsafebrowser resource\close-tab-over02.bmp"))
+                using (Bitmap ofh = new Bitmap(System.IO.Path.Combine(myIcon, "maxsafebrowser resource", "close-tab-over02.bmp")))
                 {
                     e.Graphics.DrawImage(ofh, new Rectangle((e.Bounds.X + 176), e.Bounds.Y + 2, 22, 20));
                 }

@@ -98,6 +98,7 @@ namespace webbrowsertest
             // 
             this.toolStripTextBox1.Name = "toolStripTextBox1";
             this.toolStripTextBox1.Padding = new System.Windows.Forms.Padding(5);
+            this.toolStripTextBox1.TextBox.MinimumSize = new System.Drawing.Size(540, 0);
             this.toolStripTextBox1.Size = new System.Drawing.Size(540, 47);
             this.toolStripTextBox1.KeyDown += new System.Windows.Forms.KeyEventHandler(this.toolStripTextBox1_KeyDown);
             this.toolStripTextBox1.MouseDown += new System.Windows.Forms.MouseEventHandler(this.toolStripTextBox1_MouseDown);

@@ -1,0 +1,44 @@
+using System.Windows.Forms;
+using Xunit;
+
+namespace webbrowsertest.Tests
+{
+    public class StartTests
+    {
+        [Fact]
+        public void OpensWithToolbarUsableAddressBoxAndNoTabs()
+        {
+            using (Form1 form = Ui.Open())
+            {
+                Assert.Equal(9, Ui.Get<ToolStrip>(form, "toolStrip1").Items.Count);
+                Assert.True(Ui.Address(form).Bounds.Width >= 540);
+                Assert.False(Ui.Tabs(form).Visible);
+            }
+        }
+
+        [Fact]
+        public void GoOpensTheAddressInATabTitledByThePage()
+        {
+            using (TestServer server = new TestServer())
+            using (Form1 form = Ui.Open())
+            {
+                Ui.Go(form, server.Page("first").Substring(7));
+                Ui.WaitForPage(form, server.Page("first"));
+                Assert.Equal(1, Ui.Tabs(form).TabCount);
+                Assert.Equal(server.Page("first"), Ui.Tabs(form).SelectedTab.Text);
+                Assert.Equal(server.Page("first"), Ui.Address(form).Text);
+            }
+        }
+
+        [Fact]
+        public void EncryptThenDecryptGivesTheValueBack()
+        {
+            using (Form1 form = new Form1())
+            {
+                Assert.Equal("user@example.org", form.Decrypt(form.encrypt("user@example.org")));
+                Assert.Equal("", form.encrypt(""));
+                Assert.Equal("", form.Decrypt(""));
+            }
+        }
+    }
+}

@@ -1,0 +1,82 @@
+using System;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Gecko;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace webbrowsertest.Tests
+{
+    /// <summary>
+    /// Drives Form1 as a user would: its toolbar buttons, address box and tabs, pumping the
+    /// message loop until what is awaited has happened.
+    /// </summary>
+    static class Ui
+    {
+        public static Form1 Open()
+        {
+            Form1.UserID = 0;
+            Form1 form = new Form1();
+            form.Show();
+            Pump(() => form.Visible);
+            return form;
+        }
+
+        public static T Get<T>(object owner, string field)
+        {
+            return (T)owner.GetType().GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
+        }
+
+        public static void Call(object owner, string method, params object[] args)
+        {
+            owner.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(owner, args);
+        }
+
+        public static ToolStripTextBox Address(Form1 form)
+        {
+            return Get<ToolStripTextBox>(form, "toolStripTextBox1");
+        }
+
+        public static TabControl Tabs(Form1 form)
+        {
+            return Get<TabControl>(form, "tabControl1");
+        }
+
+        public static GeckoWebBrowser Browser(Form1 form)
+        {
+            return (GeckoWebBrowser)Tabs(form).SelectedTab.Controls[0];
+        }
+
+        public static void Click(Form1 form, string button)
+        {
+            Get<ToolStripButton>(form, button).PerformClick();
+        }
+
+        /// <summary>Types an address in the address box and clicks Go.</summary>
+        public static void Go(Form1 form, string text)
+        {
+            Address(form).Text = text;
+            Click(form, "toolStripButton3");
+        }
+
+        /// <summary>Waits for the window's title to be that of the given page.</summary>
+        public static void WaitForPage(Form1 form, string address)
+        {
+            Pump(() => form.Text == address + " - Max Safe Browser");
+            Assert.Equal(address + " - Max Safe Browser", form.Text);
+        }
+
+        public static void Pump(Func<bool> done, int milliseconds = 10000)
+        {
+            DateTime end = DateTime.Now.AddMilliseconds(milliseconds);
+            while (!done() && DateTime.Now < end)
+            {
+                Application.DoEvents();
+                Thread.Sleep(10);
+            }
+            Application.DoEvents();
+        }
+    }
+}
