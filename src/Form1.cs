@@ -7,6 +7,7 @@ using System.Runtime.InteropServices;
 using Gecko;
 using Gecko.DOM;
 using System.Net;
+using System.Configuration;
 using Microsoft.Win32;
 
 namespace webbrowsertest
@@ -222,6 +223,8 @@ namespace webbrowsertest
                             webBrowser1.Name = "Page" + getCount;
                             webBrowser1.Dock = DockStyle.Fill;
                             webBrowser1.Navigate("http://www.google.com/search?q=" + openWebsite);
+                            if (tabControl1.SelectedTab == null)
+                                tabControl1.TabPages.Add(newPage);
                             tabControl1.SelectedTab.Controls.Add(webBrowser1);
                             UserID = 1;
                             webBrowser1.DocumentCompleted += new EventHandler<Gecko.Events.GeckoDocumentCompletedEventArgs>(webBrowser1_DocumentCompleted);
@@ -232,7 +235,7 @@ namespace webbrowsertest
                             {
                                 openWebsite = openWebsite.Substring(0, openWebsite.Length - 1);
                             }
-                            string safebrowsrURL = "https://sb-ssl.google.com/safebrowsing/api/lookup?client=api&apikey=YOUR_API_KEY&appver=1.0&pver=3.0&url=";
+                            string safebrowsrURL = ConfigurationManager.AppSettings["SafeBrowsingLookup"];
                             safebrowsrURL += openWebsite;
                             Uri myURI = new Uri(safebrowsrURL);
                             HttpWebRequest myRequest = (HttpWebRequest)WebRequest.Create(myURI);
@@ -241,7 +244,7 @@ namespace webbrowsertest
                             {
                                 MessageBox.Show("This site is Blocked by Administration");
                                 webBrowser1.Document.Cookie = null;
-                                tabControl1.SelectedTab.Dispose();
+                                tabControl1.SelectedTab?.Dispose();
                                 if (tabControl1.TabPages.Count <= 0)
                                 {
                                     toolStripTextBox1.Text = "";
@@ -493,6 +496,8 @@ namespace webbrowsertest
                                 webBrowser1.Name = "Page" + getCount;
                                 webBrowser1.Dock = DockStyle.Fill;
                                 webBrowser1.Navigate("http://www.google.com/search?q=" + openWebsite);
+                                if (tabControl1.SelectedTab == null)
+                                    tabControl1.TabPages.Add(newPage);
                                 tabControl1.SelectedTab.Controls.Add(webBrowser1);
                                 UserID = 1;
                                 webBrowser1.DocumentCompleted += new EventHandler<Gecko.Events.GeckoDocumentCompletedEventArgs>(webBrowser1_DocumentCompleted);
@@ -504,7 +509,7 @@ namespace webbrowsertest
                                     openWebsite = openWebsite.Substring(0, openWebsite.Length - 1);
                                 }
                                 // sending URL to Google API to check whether the URL is blocked or not.
-                                string safebrowsrURL = "https://sb-ssl.google.com/safebrowsing/api/lookup?client=api&apikey=YOUR_API_KEY&appver=1.0&pver=3.0&url=";
+                                string safebrowsrURL = ConfigurationManager.AppSettings["SafeBrowsingLookup"];
                                 safebrowsrURL += openWebsite;
                                 Uri myURI = new Uri(safebrowsrURL);
                                 HttpWebRequest myRequest = (HttpWebRequest)WebRequest.Create(myURI);
@@ -513,7 +518,7 @@ namespace webbrowsertest
                                 {
                                     MessageBox.Show("This site is Blocked by Administration");
                                     webBrowser1.Document.Cookie = null;
-                                    tabControl1.SelectedTab.Dispose();
+                                    tabControl1.SelectedTab?.Dispose();
                                     if (tabControl1.TabPages.Count <= 0)
                                     {
                                         toolStripTextBox1.Text = "";

@@ -17,7 +17,7 @@ namespace webbrowsertest.Tests
         }
 
         [Fact]
-        public void GoOpensTheAddressInATabTitledByThePage()
+        public void GoOpensAnUnlistedAddressInATabTitledByThePage()
         {
             using (TestServer server = new TestServer())
             using (Form1 form = Ui.Open())
@@ -27,6 +27,7 @@ namespace webbrowsertest.Tests
                 Assert.Equal(1, Ui.Tabs(form).TabCount);
                 Assert.Equal(server.Page("first"), Ui.Tabs(form).SelectedTab.Text);
                 Assert.Equal(server.Page("first"), Ui.Address(form).Text);
+                Assert.True(server.Asked(TestServer.Lookup + server.Page("first")));
             }
         }
 

@@ -34,6 +34,8 @@ namespace webbrowsertest.Tests
             return "http://127.0.0.1:" + Port + "/" + name;
         }
 
+        public const string Lookup = "http://safebrowsing.test/lookup?client=api&url=";
+
         public bool Asked(string address)
         {
             lock (Requests)

@@ -31,7 +31,7 @@ namespace webbrowsertest.Tests
 
         public static void Call(object owner, string method, params object[] args)
         {
-            owner.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(owner, args);
+            owner.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance, null, Array.ConvertAll(args, arg => arg.GetType()), null).Invoke(owner, args);
         }
 
         public static ToolStripTextBox Address(Form1 form)
@@ -59,6 +59,40 @@ namespace webbrowsertest.Tests
         {
             Address(form).Text = text;
             Click(form, "toolStripButton3");
+        }
+
+        /// <summary>Types an address in the address box and opens it with Go, or with Enter.</summary>
+        public static void Open(Form1 form, string text, bool enter)
+        {
+            if (!enter)
+            {
+                Go(form, text);
+                return;
+            }
+            Address(form).Text = text;
+            Call(Address(form).TextBox, "OnKeyDown", new KeyEventArgs(Keys.Return));
+        }
+
+        /// <summary>Runs the action, closing the message box that it shows; gives the message's text.</summary>
+        public static string CloseMessageBox(Action action)
+        {
+            string text = null;
+            using (System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 })
+            {
+                timer.Tick += delegate
+                {
+                    foreach (Form open in Application.OpenForms)
+                        if (open.GetType().Name == "MessageBoxForm")
+                        {
+                            text = Get<string>(open, "msgbox_text");
+                            open.Close();
+                            return;
+                        }
+                };
+                timer.Start();
+                action();
+            }
+            return text;
         }
 
         /// <summary>Waits for the window's title to be that of the given page.</summary>
