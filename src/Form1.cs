@@ -786,6 +786,7 @@ namespace webbrowsertest
         {
             try
             {
+                webBrowser1 = (Gecko.GeckoWebBrowser)tabControl1.SelectedTab.Controls[0];
                 string URLName = ((Gecko.GeckoWebBrowser)tabControl1.SelectedTab.Controls[0]).Url.AbsoluteUri.ToString();
                 this.Text = tabControl1.SelectedTab.Text + " - Max Safe Browser";
                 toolStripTextBox1.Text = URLName;

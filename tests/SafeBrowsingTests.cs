@@ -28,7 +28,7 @@ namespace webbrowsertest.Tests
                 Assert.Equal(0, Ui.Tabs(form).TabCount);
                 Assert.False(Ui.Tabs(form).Visible);
                 Assert.Equal("", Ui.Address(form).Text);
-                Assert.False(server.Asked(listed));
+                Assert.Equal(0, server.Asked(listed));
             }
         }
 
@@ -56,7 +56,7 @@ namespace webbrowsertest.Tests
             {
                 Ui.Open(form, "", enter);
                 Ui.WaitForPage(form, "http://www.google.com/");
-                Assert.True(server.Asked(TestServer.Lookup + "http://www.google.com"));
+                Assert.Equal(1, server.Asked(TestServer.Lookup + "http://www.google.com"));
             }
         }
     }

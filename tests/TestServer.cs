@@ -36,10 +36,10 @@ namespace webbrowsertest.Tests
 
         public const string Lookup = "http://safebrowsing.test/lookup?client=api&url=";
 
-        public bool Asked(string address)
+        public int Asked(string address)
         {
             lock (Requests)
-                return Requests.Contains(address);
+                return Requests.FindAll(request => request == address).Count;
         }
 
         private void Accept()

@@ -61,6 +61,13 @@ namespace webbrowsertest.Tests
             Click(form, "toolStripButton3");
         }
 
+        /// <summary>Opens the address with Go and waits for its page.</summary>
+        public static void Visit(Form1 form, string address)
+        {
+            Go(form, address);
+            WaitForPage(form, address);
+        }
+
         /// <summary>Types an address in the address box and opens it with Go, or with Enter.</summary>
         public static void Open(Form1 form, string text, bool enter)
         {
