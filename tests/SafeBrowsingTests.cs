@@ -17,13 +17,13 @@ namespace webbrowsertest.Tests
                 string listed = server.Page("listed");
                 server.Listed.Add(listed);
 
-                Assert.Equal(Blocked, Ui.CloseMessageBox(() => Ui.Open(form, listed, enter)));
+                Assert.Equal(Blocked, Ui.CloseMessageBox(() => Ui.Submit(form, listed, enter)));
                 Ui.Pump(() => false, 300);
                 Assert.Equal(0, Ui.Tabs(form).TabCount);
 
-                Ui.Open(form, server.Page("good"), enter);
+                Ui.Submit(form, server.Page("good"), enter);
                 Ui.WaitForPage(form, server.Page("good"));
-                Assert.Equal(Blocked, Ui.CloseMessageBox(() => Ui.Open(form, listed, enter)));
+                Assert.Equal(Blocked, Ui.CloseMessageBox(() => Ui.Submit(form, listed, enter)));
                 Ui.Pump(() => false, 300);
                 Assert.Equal(0, Ui.Tabs(form).TabCount);
                 Assert.False(Ui.Tabs(form).Visible);
@@ -40,7 +40,7 @@ namespace webbrowsertest.Tests
             using (TestServer server = new TestServer())
             using (Form1 form = Ui.Open())
             {
-                Ui.Open(form, "cats", enter);
+                Ui.Submit(form, "cats", enter);
                 Ui.WaitForPage(form, "http://www.google.com/search?q=cats");
                 Assert.Equal(1, Ui.Tabs(form).TabCount);
             }
@@ -54,7 +54,7 @@ namespace webbrowsertest.Tests
             using (TestServer server = new TestServer())
             using (Form1 form = Ui.Open())
             {
-                Ui.Open(form, "", enter);
+                Ui.Submit(form, "", enter);
                 Ui.WaitForPage(form, "http://www.google.com/");
                 Assert.Equal(1, server.Asked(TestServer.Lookup + "http://www.google.com"));
             }

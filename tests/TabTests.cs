@@ -71,15 +71,21 @@ namespace webbrowsertest.Tests
             }
         }
 
+        /// <summary>Opens the page in a first tab, then clicks New Tab and waits for its home page.</summary>
+        private static void OpenPageThenNewTab(Form1 form, string address)
+        {
+            Ui.Visit(form, address);
+            Ui.Click(form, "toolStripButton5");
+            Ui.WaitForPage(form, Home);
+        }
+
         [Fact]
         public void NewTabAddsATabAtTheHomeAddressAndSelectsIt()
         {
             using (TestServer server = new TestServer())
             using (Form1 form = Ui.Open())
             {
-                Ui.Visit(form, server.Page("one"));
-                Ui.Click(form, "toolStripButton5");
-                Ui.WaitForPage(form, Home);
+                OpenPageThenNewTab(form, server.Page("one"));
                 Assert.Equal(2, Ui.Tabs(form).TabCount);
                 Assert.Equal(1, Ui.Tabs(form).SelectedIndex);
                 Assert.Equal(Home, Ui.Address(form).Text);
@@ -93,9 +99,7 @@ namespace webbrowsertest.Tests
             using (Form1 form = Ui.Open())
             {
                 TabControl tabs = Ui.Tabs(form);
-                Ui.Visit(form, server.Page("one"));
-                Ui.Click(form, "toolStripButton5");
-                Ui.WaitForPage(form, Home);
+                OpenPageThenNewTab(form, server.Page("one"));
 
                 tabs.SelectedIndex = 0;
                 Assert.Equal(server.Page("one") + " - Max Safe Browser", form.Text);
@@ -116,9 +120,7 @@ namespace webbrowsertest.Tests
             using (Form1 form = Ui.Open())
             {
                 TabControl tabs = Ui.Tabs(form);
-                Ui.Visit(form, server.Page("one"));
-                Ui.Click(form, "toolStripButton5");
-                Ui.WaitForPage(form, Home);
+                OpenPageThenNewTab(form, server.Page("one"));
 
                 ClickCloseImage(tabs, 0);
                 Assert.Equal(1, tabs.TabCount);

@@ -69,7 +69,7 @@ namespace webbrowsertest.Tests
         }
 
         /// <summary>Types an address in the address box and opens it with Go, or with Enter.</summary>
-        public static void Open(Form1 form, string text, bool enter)
+        public static void Submit(Form1 form, string text, bool enter)
         {
             if (!enter)
             {
