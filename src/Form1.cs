@@ -49,6 +49,7 @@ namespace webbrowsertest
                 InitializeComponent();
 
                 toolStripTextBox1.ShortcutsEnabled = false;
+                toolStripTextBox1.TextBox.ContextMenu = null; // no Context Menu of the TextBox's own either
 
                 String applicationDirectory = System.Windows.Forms.Application.StartupPath;
 

@@ -1,3 +1,4 @@
+using System.Drawing;
 using System.Windows.Forms;
 using Xunit;
 
@@ -13,6 +14,36 @@ namespace webbrowsertest.Tests
                 Assert.Equal(9, Ui.Get<ToolStrip>(form, "toolStrip1").Items.Count);
                 Assert.True(Ui.Address(form).Bounds.Width >= 540);
                 Assert.False(Ui.Tabs(form).Visible);
+            }
+        }
+
+        [Fact]
+        public void ARightClickOnTheAddressBoxOpensNoMenu()
+        {
+            using (Form1 form = Ui.Open())
+            {
+                TextBox box = Ui.Address(form).TextBox;
+                foreach (string text in new[] { "", "abc" })
+                {
+                    box.Text = text;
+                    bool clicked = false, menuOpened = false;
+                    // While a menu is open, its own loop runs: a left click away from it closes it.
+                    using (new System.Threading.Timer(delegate
+                    {
+                        form.BeginInvoke((MethodInvoker)delegate
+                        {
+                            menuOpened |= !clicked;
+                            Ui.Send(form, 0x0201, 1, new Point(form.Width - 5, form.Height - 5));
+                        });
+                    }, null, 500, 500))
+                    {
+                        Ui.Send(box, 0x0204, 2, new Point(5, 5)); // right button down,
+                        Ui.Send(box, 0x0205, 0, new Point(5, 5)); // and up: raises the context menu message
+                        clicked = true;
+                    }
+                    Assert.False(menuOpened);
+                }
+                Assert.False(box.ShortcutsEnabled);
             }
         }
 

@@ -1,4 +1,5 @@
 using System;
+using System.Drawing;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -32,6 +33,13 @@ namespace webbrowsertest.Tests
         public static void Call(object owner, string method, params object[] args)
         {
             owner.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance, null, Array.ConvertAll(args, arg => arg.GetType()), null).Invoke(owner, args);
+        }
+
+        /// <summary>Hands a mouse message to the control as its window would get it.</summary>
+        public static void Send(Control control, int message, int buttons, Point point)
+        {
+            Message m = Message.Create(control.Handle, message, (IntPtr)buttons, (IntPtr)((point.Y << 16) | point.X));
+            typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { m });
         }
 
         public static ToolStripTextBox Address(Form1 form)
