@@ -811,7 +811,7 @@ namespace webbrowsertest
                 }
                 keybrd = new VirtualKeyboard();
                 keybrd.TopMost = true;
-                Form1 owner = new Form1();
+                Form1 owner = this;
                 keybrd.Owner = owner;
                 keybrd.InputChanged += new EventHandler(this.HandleInputChanged);
                 keybrd.Show();

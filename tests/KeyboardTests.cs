@@ -34,6 +34,7 @@ namespace webbrowsertest.Tests
                 VirtualKeyboard keyboard = OpenKeyboard(form);
                 Assert.Same(keyboard, OpenKeyboard(form));
                 Assert.True(keyboard.Visible);
+                Assert.Same(form, keyboard.Owner);
                 Assert.Single(Application.OpenForms.OfType<VirtualKeyboard>());
                 keyboard.Close();
             }
