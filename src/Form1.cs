@@ -256,6 +256,7 @@ namespace webbrowsertest
                             }
                             else
                             {
+                                myResponse.Close();
                                 if (UserID == 0)
                                 {
                                     TabPage newPage = new TabPage();
@@ -530,6 +531,7 @@ namespace webbrowsertest
                                 }
                                 else
                                 {
+                                    myResponse.Close();
                                     if (UserID == 0)
                                     {
                                         TabPage newPage = new TabPage();
