@@ -237,7 +237,7 @@ namespace webbrowsertest
                                 openWebsite = openWebsite.Substring(0, openWebsite.Length - 1);
                             }
                             string safebrowsrURL = ConfigurationManager.AppSettings["SafeBrowsingLookup"];
-                            safebrowsrURL += openWebsite;
+                            safebrowsrURL += Uri.EscapeDataString(openWebsite);
                             Uri myURI = new Uri(safebrowsrURL);
                             HttpWebRequest myRequest = (HttpWebRequest)WebRequest.Create(myURI);
                             HttpWebResponse myResponse = (HttpWebResponse)myRequest.GetResponse();
@@ -512,7 +512,7 @@ namespace webbrowsertest
                                 }
                                 // sending URL to Google API to check whether the URL is blocked or not.
                                 string safebrowsrURL = ConfigurationManager.AppSettings["SafeBrowsingLookup"];
-                                safebrowsrURL += openWebsite;
+                                safebrowsrURL += Uri.EscapeDataString(openWebsite);
                                 Uri myURI = new Uri(safebrowsrURL);
                                 HttpWebRequest myRequest = (HttpWebRequest)WebRequest.Create(myURI);
                                 HttpWebResponse myResponse = (HttpWebResponse)myRequest.GetResponse();

@@ -56,7 +56,7 @@ namespace webbrowsertest.Tests
             {
                 Ui.Submit(form, "", enter);
                 Ui.WaitForPage(form, "http://www.google.com/");
-                Assert.Equal(1, server.Asked(TestServer.Lookup + "http://www.google.com"));
+                Assert.Equal(1, server.Asked(TestServer.Lookup + System.Uri.EscapeDataString("http://www.google.com")));
             }
         }
     }

@@ -58,7 +58,7 @@ namespace webbrowsertest.Tests
                 Assert.Equal(1, Ui.Tabs(form).TabCount);
                 Assert.Equal(server.Page("first"), Ui.Tabs(form).SelectedTab.Text);
                 Assert.Equal(server.Page("first"), Ui.Address(form).Text);
-                Assert.Equal(1, server.Asked(TestServer.Lookup + server.Page("first")));
+                Assert.Equal(1, server.Asked(TestServer.Lookup + System.Uri.EscapeDataString(server.Page("first"))));
             }
         }
 

@@ -70,7 +70,7 @@ namespace webbrowsertest.Tests
                 int lookup = address.IndexOf("/lookup?");
                 if (lookup >= 0)
                 {
-                    string url = address.Substring(address.IndexOf("url=") + 4);
+                    string url = Uri.UnescapeDataString(address.Substring(address.IndexOf("url=") + 4));
                     body = Listed.Contains(url) ? "malware" : "";
                     if (body == "")
                         status = "204 No Content";
