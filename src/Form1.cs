@@ -393,7 +393,7 @@ namespace webbrowsertest
                         TabPage newPage = new TabPage();
                         webBrowser1 = new GeckoWebBrowser();
                         webBrowser1.Parent = tabControl1.Parent;
-                        webBrowser1.Name = "Page" + tabControl1.TabPages.Count + 1;
+                        webBrowser1.Name = "Page" + (tabControl1.TabPages.Count + 1);
                         webBrowser1.Dock = DockStyle.Fill;
                         webBrowser1.Navigate("http://www.google.com");
                         newPage.Controls.Add(webBrowser1);
@@ -656,11 +656,13 @@ namespace webbrowsertest
                 {
                     var g = new System.Drawing.Drawing2D.LinearGradientBrush(e.Bounds, Color.White, Color.LightGray, System.Drawing.Drawing2D.LinearGradientMode.BackwardDiagonal);
                     e.Graphics.FillRectangle(g, e.Bounds);
+                    g.Dispose();
                 }
                 if (unselecteditems.Contains(e.Index))
                 {
                     var g = new System.Drawing.Drawing2D.LinearGradientBrush(e.Bounds, Color.White, Color.LightGray, System.Drawing.Drawing2D.LinearGradientMode.BackwardDiagonal);
                     e.Graphics.FillRectangle(g, e.Bounds);
+                    g.Dispose();
                 }
                 var myIcon = System.Windows.Forms.Application.StartupPath;
                 Font f = e.Font;
@@ -670,6 +672,8 @@ namespace webbrowsertest
                 Rectangle r = e.Bounds;
                 r = new Rectangle(r.X, e.Bounds.Y + 4, e.Bounds.Width, e.Bounds.Height - 4);
                 e.Graphics.DrawString(tabtitle, f, brush, r, sf);
+                brush.Dispose();
+                sf.Dispose();
                 using (Bitmap ofh = new Bitmap(System.IO.Path.Combine(myIcon, "maxsafebrowser resource", "close-tab-over02.bmp")))
                 {
                     e.Graphics.DrawImage(ofh, new Rectangle((e.Bounds.X + 176), e.Bounds.Y + 2, 22, 20));
