@@ -196,11 +196,9 @@ namespace webbrowsertest
 
         private void toolStripButton3_Click_1(object sender, EventArgs e)//Go Action
         {
-            bool isConnectedToInternet = IsConnectedToInternet();
-            if (isConnectedToInternet == true)
+            if (IsConnectedToInternet())
             {
-                bool networkUp = NetworkInterface.GetIsNetworkAvailable();
-                if (networkUp == true)
+                if (NetworkInterface.GetIsNetworkAvailable())
                 {
                     tabControl1.Visible = true;
                     webBrowser1.Parent = tabControl1.Parent;
@@ -351,11 +349,9 @@ namespace webbrowsertest
         {
             try
             {
-                bool isConnectedToInternet = IsConnectedToInternet();
-                if (isConnectedToInternet == true)
+                if (IsConnectedToInternet())
                 {
-                    bool networkUp = NetworkInterface.GetIsNetworkAvailable();
-                    if (networkUp == true)
+                    if (NetworkInterface.GetIsNetworkAvailable())
                     {
                         UserVk = 0;
                         ((Gecko.GeckoWebBrowser)tabControl1.SelectedTab.Controls[0]).Reload();      
@@ -380,11 +376,9 @@ namespace webbrowsertest
         {
             try
             {
-                bool isConnectedToInternet = IsConnectedToInternet();
-                if (isConnectedToInternet == true)
+                if (IsConnectedToInternet())
                 {
-                    bool networkUp = NetworkInterface.GetIsNetworkAvailable();
-                    if (networkUp == true)
+                    if (NetworkInterface.GetIsNetworkAvailable())
                     {
                         UserVk = 0;
                         tabControl1.Visible = true;
@@ -424,11 +418,9 @@ namespace webbrowsertest
         {
             try
             {
-                bool isConnectedToInternet = IsConnectedToInternet();
-                if (isConnectedToInternet == true)
+                if (IsConnectedToInternet())
                 {
-                    bool networkUp = NetworkInterface.GetIsNetworkAvailable();
-                    if (networkUp == true)
+                    if (NetworkInterface.GetIsNetworkAvailable())
                     {
                         ((Gecko.GeckoWebBrowser)tabControl1.SelectedTab.Controls[0]).Stop();
                         UserID = 1;
@@ -471,11 +463,9 @@ namespace webbrowsertest
             UserVk = 0;
             if (e.KeyCode == Keys.Return)
             {
-                bool isConnectedToInternet = IsConnectedToInternet();
-                if (isConnectedToInternet == true)
+                if (IsConnectedToInternet())
                 {
-                    bool networkUp = NetworkInterface.GetIsNetworkAvailable();
-                    if (networkUp == true)
+                    if (NetworkInterface.GetIsNetworkAvailable())
                     {
                         tabControl1.Visible = true;
                         webBrowser1.Parent = tabControl1.Parent;
@@ -631,8 +621,7 @@ namespace webbrowsertest
         {
             try
             {
-                bool isConnectedToInternet = NetworkInterface.GetIsNetworkAvailable();
-                if (isConnectedToInternet == true)
+                if (NetworkInterface.GetIsNetworkAvailable())
                 {
                     System.Windows.Forms.Application.OpenForms["ConfirmDialog"].Close();
                 }
@@ -737,11 +726,9 @@ namespace webbrowsertest
         {
             try
             {
-                bool isConnectedToInternet = IsConnectedToInternet();
-                if (isConnectedToInternet == true)
+                if (IsConnectedToInternet())
                 {
-                    bool networkUp = NetworkInterface.GetIsNetworkAvailable();
-                    if (networkUp == true)
+                    if (NetworkInterface.GetIsNetworkAvailable())
                     {
                         tabControl1.Visible = true;
                         if (tabControl1.TabCount == 0)
