@@ -206,7 +206,7 @@ namespace webbrowsertest
                         toolStripTextBox1.Text = "www.google.com";
 
                     string openWebsite = toolStripTextBox1.Text;
-                    string passItToBottom = toolStripTextBox1.Text;
+                    string typedAddress = toolStripTextBox1.Text;
                     
                     try
                     {
@@ -216,7 +216,7 @@ namespace webbrowsertest
                         }
                         if (!openWebsite.Contains(".com") && !openWebsite.Contains("."))
                         {
-                            openWebsite = passItToBottom;
+                            openWebsite = typedAddress;
                             TabPage newPage = new TabPage();
                             var getCount = tabControl1.TabPages.Count;
                             webBrowser1.Name = "Page" + getCount;
@@ -289,7 +289,7 @@ namespace webbrowsertest
                         var getCount = tabControl1.TabPages.Count;
                         webBrowser1.Name = "Page" + tabControl1.TabPages.Count;
                         webBrowser1.Dock = DockStyle.Fill;
-                        webBrowser1.Navigate(passItToBottom);
+                        webBrowser1.Navigate(typedAddress);
                         newPage.Controls.Add(webBrowser1);
                         tabControl1.TabPages.Add(newPage);
                         tabControl1.SelectedTab.Controls.Add(webBrowser1);
@@ -472,7 +472,7 @@ namespace webbrowsertest
                         if (toolStripTextBox1.Text == "")
                             toolStripTextBox1.Text = "www.google.com";
                         string openWebsite = toolStripTextBox1.Text;
-                        string passItToBottom = toolStripTextBox1.Text;
+                        string typedAddress = toolStripTextBox1.Text;
                         
                         try
                         {
@@ -482,7 +482,7 @@ namespace webbrowsertest
                             }
                             if (!openWebsite.Contains(".com") && !openWebsite.Contains("."))
                             {
-                                openWebsite = passItToBottom;
+                                openWebsite = typedAddress;
                                 TabPage newPage = new TabPage();
                                 var getCount = tabControl1.TabPages.Count;
                                 webBrowser1.Name = "Page" + getCount;
@@ -559,7 +559,7 @@ namespace webbrowsertest
                             var getCount = tabControl1.TabPages.Count;
                             webBrowser1.Name = "Page" + tabControl1.TabPages.Count;
                             webBrowser1.Dock = DockStyle.Fill;
-                            webBrowser1.Navigate(passItToBottom);
+                            webBrowser1.Navigate(typedAddress);
                             newPage.Controls.Add(webBrowser1);
                             tabControl1.TabPages.Add(newPage);
                             tabControl1.SelectedTab.Controls.Add(webBrowser1);
@@ -653,19 +653,17 @@ namespace webbrowsertest
                     e.Graphics.FillRectangle(g, e.Bounds);
                     g.Dispose();
                 }
-                var myIcon = System.Windows.Forms.Application.StartupPath;
-                Font f = e.Font;
+                var applicationDirectory = System.Windows.Forms.Application.StartupPath;
                 SolidBrush brush = new SolidBrush(Color.Black);
                 string tabtitle = tabControl1.TabPages[e.Index].Text;
                 StringFormat sf = new StringFormat();
-                Rectangle r = e.Bounds;
-                r = new Rectangle(r.X, e.Bounds.Y + 4, e.Bounds.Width, e.Bounds.Height - 4);
-                e.Graphics.DrawString(tabtitle, f, brush, r, sf);
+                Rectangle r = new Rectangle(e.Bounds.X, e.Bounds.Y + 4, e.Bounds.Width, e.Bounds.Height - 4);
+                e.Graphics.DrawString(tabtitle, e.Font, brush, r, sf);
                 brush.Dispose();
                 sf.Dispose();
-                using (Bitmap ofh = new Bitmap(System.IO.Path.Combine(myIcon, "maxsafebrowser resource", "close-tab-over02.bmp")))
+                using (Bitmap closeImage = new Bitmap(System.IO.Path.Combine(applicationDirectory, "maxsafebrowser resource", "close-tab-over02.bmp")))
                 {
-                    e.Graphics.DrawImage(ofh, new Rectangle((e.Bounds.X + 176), e.Bounds.Y + 2, 22, 20));
+                    e.Graphics.DrawImage(closeImage, new Rectangle((e.Bounds.X + 176), e.Bounds.Y + 2, 22, 20));
                 }
             }
             catch (Exception ex)
@@ -781,7 +779,7 @@ namespace webbrowsertest
             try
             {
                 webBrowser1 = (Gecko.GeckoWebBrowser)tabControl1.SelectedTab.Controls[0];
-                string URLName = ((Gecko.GeckoWebBrowser)tabControl1.SelectedTab.Controls[0]).Url.AbsoluteUri.ToString();
+                string URLName = webBrowser1.Url.AbsoluteUri;
                 this.Text = tabControl1.SelectedTab.Text + " - Max Safe Browser";
                 toolStripTextBox1.Text = URLName;
             }
@@ -804,8 +802,7 @@ namespace webbrowsertest
                 }
                 keybrd = new VirtualKeyboard();
                 keybrd.TopMost = true;
-                Form1 owner = this;
-                keybrd.Owner = owner;
+                keybrd.Owner = this;
                 keybrd.InputChanged += new EventHandler(this.HandleInputChanged);
                 keybrd.Show();
                
