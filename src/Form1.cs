@@ -146,24 +146,24 @@ namespace webbrowsertest
             
             char previousInputData = '\0';
             if (keybrd.InputData == 8)
-                previousInputData = (char)keybrd.InputData;
+                previousInputData = keybrd.InputData;
 
             if (keybrd.isShiftPressed())//capital letters
             {
-                keyboardEvent.InitKeyEvent(new nsAString("keydown"), true, true, null, false, false, true, false, (uint)keybrd.UnModifiedButton, 0);
+                keyboardEvent.InitKeyEvent(new nsAString("keydown"), true, true, null, false, false, true, false, keybrd.UnModifiedButton, 0);
                 vkbdTarget.DispatchEvent(KbdEventArg);
-                keyboardEvent.InitKeyEvent(new nsAString("keypress"), true, true, null, false, false, true, false, (uint)previousInputData, (uint)keybrd.InputData);
+                keyboardEvent.InitKeyEvent(new nsAString("keypress"), true, true, null, false, false, true, false, previousInputData, keybrd.InputData);
                 vkbdTarget.DispatchEvent(KbdEventArg);
-                keyboardEvent.InitKeyEvent(new nsAString("keyup"), true, true, null, false, false, true, false, (uint)keybrd.UnModifiedButton, 0);
+                keyboardEvent.InitKeyEvent(new nsAString("keyup"), true, true, null, false, false, true, false, keybrd.UnModifiedButton, 0);
                 vkbdTarget.DispatchEvent(KbdEventArg);
             }
             else
             {
-                keyboardEvent.InitKeyEvent(new nsAString("keydown"), true, true, null, false, false, false, false, (uint)keybrd.InputData, 0);
+                keyboardEvent.InitKeyEvent(new nsAString("keydown"), true, true, null, false, false, false, false, keybrd.InputData, 0);
 	            vkbdTarget.DispatchEvent(KbdEventArg);
-                keyboardEvent.InitKeyEvent(new nsAString("keypress"), true, true, null, false, false, false, false, (uint)previousInputData, (uint)keybrd.InputData);
+                keyboardEvent.InitKeyEvent(new nsAString("keypress"), true, true, null, false, false, false, false, previousInputData, keybrd.InputData);
 	            vkbdTarget.DispatchEvent(KbdEventArg);
-                keyboardEvent.InitKeyEvent(new nsAString("keyup"), true, true, null, false, false, false, false, (uint)keybrd.InputData, 0);
+                keyboardEvent.InitKeyEvent(new nsAString("keyup"), true, true, null, false, false, false, false, keybrd.InputData, 0);
 	            vkbdTarget.DispatchEvent(KbdEventArg);
             }
         }
